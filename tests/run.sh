@@ -9,7 +9,7 @@ check() { # name, text that the page must hold, page
     if grep -qF -- "$2" <<< "$3"; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAIL: $1"; fi
 }
 for i in $(seq 60); do curl -sf -o /dev/null "$PAGE" && break; sleep 1; done
-psql -q -c "DELETE FROM PATIENT_ACCESS_FLAG; INSERT INTO PATIENT_ACCESS_FLAG VALUES ('T1', '<b>Anna</b>', 'Lee')"
+psql -q -c "DELETE FROM PATIENT_ACCESS_FLAG WHERE PT_NO IN ('T1', 'T2'); INSERT INTO PATIENT_ACCESS_FLAG VALUES ('T1', '<b>Anna</b>', 'Lee')"
 
 held=$(curl -s "$PAGE?PT_NO=T1")
 check "held patient names the user, HTML-encoded, and the doctor" \
@@ -17,7 +17,7 @@ check "held patient names the user, HTML-encoded, and the doctor" \
 check "patient nobody holds" "> Press F5 to reload Patient List</div>" "$(curl -s "$PAGE?PT_NO=T2")"
 check "request without PT_NO" "> Press F5 to reload Patient List</div>" "$(curl -s "$PAGE")"
 
-psql -q -c "DELETE FROM PATIENT_ACCESS_FLAG"
+psql -q -c "DELETE FROM PATIENT_ACCESS_FLAG WHERE PT_NO = 'T1'"
 viewstate=$(sed -n 's/.*id="__VIEWSTATE" value="\([^"]*\)".*/\1/p' <<< "$held")
 check "postback keeps the first message from view state" "for Dr.Lee</div>" \
     "$(curl -s --data-urlencode "__VIEWSTATE=$viewstate" "$PAGE?PT_NO=T1")"
