@@ -1,8 +1,6 @@
 namespace ASP
 {
     using Cylaza.Sysatro.CAS.Domain;
-    using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using System.Web;
@@ -30,14 +28,14 @@ namespace ASP
         {
             // These are the files that the page depends on. A change to either one makes the page
             // be rebuilt.
-            string[] objArray1 = new string[] { "~/EMR/PatientDetailsAccessInfo.aspx", "~/EMR/PatientDetailsAccessInfo.aspx.vb" };
+            string[] dependencies = new string[] { "~/EMR/PatientDetailsAccessInfo.aspx", "~/EMR/PatientDetailsAccessInfo.aspx.vb" };
             base.AppRelativeVirtualPath = "~/EMR/PatientDetailsAccessInfo.aspx";
             // The string resource and dependency list are static, so they are loaded only by the
             // first instance. Later instances reuse them.
             if (!__initialized)
             {
-                __stringResource = RuntimeHelpers.GetObjectValue(this.ReadStringResource());
-                __fileDependencies = RuntimeHelpers.GetObjectValue(GetWrappedFileDependencies(objArray1));
+                __stringResource = this.ReadStringResource();
+                __fileDependencies = GetWrappedFileDependencies(dependencies);
                 __initialized = true;
             }
             // Sets a very long script timeout on every request. This value only applies when debug
@@ -191,9 +189,9 @@ namespace ASP
             base.FrameworkInitialize();
             // The resource pointer must be set before the tree is built, since
             // CreateResourceBasedLiteralControl reads from it.
-            this.SetStringResourcePointer(RuntimeHelpers.GetObjectValue(__stringResource), 0);
+            this.SetStringResourcePointer(__stringResource, 0);
             this.__BuildControlTree(this);
-            this.AddWrappedFileDependencies(RuntimeHelpers.GetObjectValue(__fileDependencies));
+            this.AddWrappedFileDependencies(__fileDependencies);
             // Turns on request validation for the query and form values read later, including
             // PT_NO.
             this.Request.ValidateInput();
@@ -213,7 +211,6 @@ namespace ASP
             base.ProcessRequest(context);
         }
 
-        // Properties
         protected override bool SupportAutoEvents
         {
             get
