@@ -55,12 +55,11 @@ public class EMR_PatientDetailsAccessInfo : System.Web.UI.Page, IRequiresSession
     {
         // The lookup runs on the first GET only; a postback keeps whatever InnerHtml view state
         // restored.
-        if (!(IsPostBack))
+        if (!IsPostBack)
         {
-            DataTable dtbPatientAccess = new DataTable();
             PatientBLL cPatientBll = new PatientBLL();
             // Only the first row is read; an empty table means no other user holds the record.
-            dtbPatientAccess = cPatientBll.GetFlagPatientInfoAccess(Request["PT_NO"]);
+            DataTable dtbPatientAccess = cPatientBll.GetFlagPatientInfoAccess(Request["PT_NO"]);
 
             if (dtbPatientAccess.Rows.Count > 0)
             {
